@@ -8,5 +8,4 @@ namespace Simulator
     /// Passes two strings along with the sender.
     /// </summary>
     public delegate void DavitMessageEventHandler(object sender, string e, string h);
-    public delegate void MEsageEventHander(string e);
 }
