@@ -1,5 +1,8 @@
 using System;
 using System.IO.Ports;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -36,6 +39,8 @@ namespace Simulator
         /// </summary>
         public volatile bool TCPOpen;
         private Listxml listxml;
+        private TcpClient tcpClient;
+        private UdpClient udpClient;
         /// <summary>
         /// Set while ShowSet fills the controls, so that the selectors it changes show no other set.
         /// </summary>
@@ -49,6 +54,7 @@ namespace Simulator
         private void Main_Load(object sender, EventArgs e)
         {
             Serial.MEsageEvenEvent += LogMessage;
+            Serial.RecvDataEvent += RecvData;
             listxml = new Listxml();
             listxml.DisplayNode();
             comboBox_Comport.Items.AddRange(SerialPort.GetPortNames());
@@ -74,7 +80,12 @@ namespace Simulator
         private void Main_FormClosed(object sender, FormClosedEventArgs e)
         {
             Serial.SPClose();
+            if (tcpClient != null)
+                tcpClient.Close();
+            if (udpClient != null)
+                udpClient.Close();
             Serial.MEsageEvenEvent -= LogMessage;
+            Serial.RecvDataEvent -= RecvData;
         }
 
         private void comboBox_Section_Number_SelectedIndexChanged(object sender, EventArgs e)
@@ -209,12 +220,153 @@ namespace Simulator
             Serial.Status();
         }
 
-        // The links and the twelve commands.
-        public void SocketOpen() { }
-        public void UdpOpen() { }
+        /// <summary>
+        /// Starts a TCP connection to textBox_IP and textBox_Port, dropping the earlier one;
+        /// TCPOpen becomes true once it is made, and its replies go to RecvData.
+        /// </summary>
+        public void SocketOpen()
+        {
+            TCPOpen = false;
+            if (tcpClient != null)
+                tcpClient.Close();
+            TcpClient client = new TcpClient();
+            tcpClient = client;
+            try
+            {
+                client.BeginConnect(simulatordata.textBox_IP, Convert.ToInt32(simulatordata.textBox_Port), result =>
+                {
+                    try
+                    {
+                        client.EndConnect(result);
+                        NetworkStream stream = client.GetStream();
+                        Receive(() =>
+                        {
+                            byte[] data = new byte[4096];
+                            int count = stream.Read(data, 0, data.Length);
+                            Array.Resize(ref data, count);
+                            return count > 0 ? data : null;
+                        });
+                        TCPOpen = client == tcpClient;
+                    }
+                    catch (Exception)
+                    {
+                        // Not connected: TCPOpen stays false and SendingThread reports OPEN[FAIL].
+                    }
+                }, null);
+            }
+            catch (Exception)
+            {
+                // An address or port that cannot be used is reported by SendingThread the same way.
+            }
+        }
+
+        /// <summary>
+        /// Makes the UDP client for textBox_UDP_IP and textBox_UDP_Port, dropping the earlier one;
+        /// its replies go to RecvData.
+        /// </summary>
+        public void UdpOpen()
+        {
+            if (udpClient != null)
+                udpClient.Close();
+            try
+            {
+                UdpClient client = new UdpClient(simulatordata.textBox_UDP_IP, Convert.ToInt32(simulatordata.textBox_UDP_Port));
+                udpClient = client;
+                Receive(() =>
+                {
+                    IPEndPoint from = null;
+                    return client.Receive(ref from);
+                });
+            }
+            catch (Exception)
+            {
+                udpClient = null;
+                LogMessage("Erro :" + simulatordata.textBox_UDP_IP + "," + simulatordata.textBox_UDP_Port);
+            }
+        }
+
+        /// <summary>
+        /// Hands what read returns to RecvData on a thread of its own, until read returns null
+        /// or fails because the link was closed.
+        /// </summary>
+        private void Receive(Func<byte[]> read)
+        {
+            new Thread(() =>
+            {
+                try
+                {
+                    for (byte[] data = read(); data != null; data = read())
+                        RecvData(this, new szByteDataType_static(data));
+                }
+                catch (Exception)
+                {
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        /// <summary>
+        /// The board's replies, from the serial port, TCP and UDP.
+        /// </summary>
+        private void RecvData(object sender, szByteDataType_static e)
+        {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new RecvDataEventHandler(RecvData), sender, e);
+                return;
+            }
+            LogMessage("RECV :" + BitConverter.ToString(e.szByteData).Replace("-", " "));
+        }
+
+        /// <summary>
+        /// Sends one frame over the link that is on: the start part alone, start, data and end, or
+        /// start, colours, data and end. Over serial Serial.SendData writes and reports it; over
+        /// UDP or TCP the same bytes go out and the same "name[OK]:hex" line is logged.
+        /// </summary>
+        private void Transmit(string name, params byte[][] parts)
+        {
+            if (simulatordata.serial_on_off == "on")
+            {
+                if (parts.Length == 1)
+                    Serial.SendData(parts[0], name);
+                else if (parts.Length == 3)
+                    Serial.SendData(parts[0], parts[1], parts[2], name);
+                else
+                    Serial.SendData(parts[0], parts[1], parts[2], parts[3], name);
+                return;
+            }
+            byte[] frame = parts.SelectMany(part => part).ToArray();
+            try
+            {
+                if (simulatordata.UDP_on_off == "on")
+                    udpClient.Send(frame, frame.Length);
+                else
+                    tcpClient.GetStream().Write(frame, 0, frame.Length);
+                LogMessage(name + "[OK]:" + string.Concat(parts.Select(part => BitConverter.ToString(part).Replace("-", " "))));
+            }
+            catch (Exception)
+            {
+                LogMessage("Erro :" + name);
+            }
+        }
+
+        /// <summary>
+        /// A command's start part: 0x02, its code, then up to four small values, 0 where unused.
+        /// </summary>
+        private static byte[] Start(byte code, params byte[] values)
+        {
+            byte[] SCMD = { 0x02, code, 0, 0, 0, 0 };
+            values.CopyTo(SCMD, 2);
+            return SCMD;
+        }
+
+        public void PowerOn()
+        {
+            Transmit("Power On", Start(0x43));
+        }
+
+        // The other commands.
         public void Send() { }
         public void Send_Nomal() { }
-        public void PowerOn() { }
         public void PowerOff() { }
         public void MemoryClea() { }
         public void Time() { }
