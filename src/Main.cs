@@ -3,6 +3,7 @@ using System.IO.Ports;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -314,7 +315,10 @@ namespace Simulator
                 BeginInvoke(new RecvDataEventHandler(RecvData), sender, e);
                 return;
             }
-            LogMessage("RECV :" + BitConverter.ToString(e.szByteData).Replace("-", " "));
+            byte[] data = e.szByteData;
+            LogMessage("RECV :" + BitConverter.ToString(data).Replace("-", " "));
+            if (data.Length >= 13 && data[0] == 0x02 && data[1] == 0x4C)
+                LogMessage("Read Time :" + new BCDTime().BCD(data, data.Length));
         }
 
         /// <summary>
@@ -350,6 +354,11 @@ namespace Simulator
         }
 
         /// <summary>
+        /// The end part of the commands that carry data.
+        /// </summary>
+        private static readonly byte[] ECMD = { 0x03 };
+
+        /// <summary>
         /// A command's start part: 0x02, its code, then up to four small values, 0 where unused.
         /// </summary>
         private static byte[] Start(byte code, params byte[] values)
@@ -359,22 +368,124 @@ namespace Simulator
             return SCMD;
         }
 
+        /// <summary>
+        /// A value of the window as one byte.
+        /// </summary>
+        private byte Byte(string control)
+        {
+            return Convert.ToByte(ValueOf(control));
+        }
+
+        /// <summary>
+        /// A value of the window as two bytes, high byte first.
+        /// </summary>
+        private byte[] TwoBytes(string control)
+        {
+            ushort value = Convert.ToUInt16(ValueOf(control));
+            return new byte[] { (byte)(value >> 8), (byte)value };
+        }
+
+        /// <summary>
+        /// A colour written as RRGGBB in hex, as three bytes.
+        /// </summary>
+        private byte[] Rgb(string control)
+        {
+            string hex = ValueOf(control);
+            return new byte[] { Convert.ToByte(hex.Substring(0, 2), 16), Convert.ToByte(hex.Substring(2, 2), 16), Convert.ToByte(hex.Substring(4, 2), 16) };
+        }
+
+        private static byte Bcd(int value)
+        {
+            return (byte)(value / 10 * 16 + value % 10);
+        }
+
+        /// <summary>
+        /// Urgent and normal messages: text and section number in the start part, colour and back
+        /// colour, then the other values, the start and end points as two bytes each, and the text
+        /// in the encoding that comboBox_Txt_Code names (its place in that list is sent too).
+        /// </summary>
+        private void SendMessage(string name, byte code, string tab)
+        {
+            string textCode = ValueOf("comboBox_Txt_Code" + tab);
+            byte[] Colordata = Rgb("textBox_Color" + tab).Concat(Rgb("textBox_BackColor" + tab)).ToArray();
+            byte[] data = new byte[] {
+                Byte("comboBox_Display_Repeat" + tab), Byte("comboBox_Display_Method" + tab),
+                (byte)((ComboBox)Controls.Find("comboBox_Txt_Code" + tab, true)[0]).Items.IndexOf(textCode),
+                Byte("comboBox_Font_Size" + tab), Byte("comboBox_Effect_S" + tab), Byte("comboBox_Direction_S" + tab),
+                Byte("comboBox_Effect_E" + tab), Byte("comboBox_Direction_E" + tab), Byte("comboBox_SubEffect" + tab),
+                Byte("comboBox_Effect_Speed" + tab), Byte("comboBox_Keep_Time" + tab) }
+                .Concat(TwoBytes("comboBox_XPoint_S" + tab)).Concat(TwoBytes("comboBox_YPoint_S" + tab))
+                .Concat(TwoBytes("comboBox_XPoint_E" + tab)).Concat(TwoBytes("comboBox_YPoint_E" + tab))
+                .Concat(new byte[] { Byte("comboBox_BackImage_Number" + tab) })
+                .Concat(Encoding.GetEncoding(textCode).GetBytes(ValueOf("textBox_Txt" + tab))).ToArray();
+            Transmit(name, Start(code, Byte("comboBox_Txt_Number" + tab), Byte("comboBox_Section_Number" + tab)), Colordata, data, ECMD);
+        }
+
+        public void Send()
+        {
+            SendMessage("Urgent Message", 0x41, "");
+        }
+
+        public void Send_Nomal()
+        {
+            SendMessage("Normal Message", 0x42, "_Nomal");
+        }
+
         public void PowerOn()
         {
             Transmit("Power On", Start(0x43));
         }
 
-        // The other commands.
-        public void Send() { }
-        public void Send_Nomal() { }
-        public void PowerOff() { }
-        public void MemoryClea() { }
-        public void Time() { }
-        public void ScreenSize() { }
-        public void BackImage() { }
-        public void Signal() { }
-        public void Connention() { }
-        public void NomalSet() { }
-        public void GetTime() { }
+        public void PowerOff()
+        {
+            Transmit("Power Off", Start(0x44));
+        }
+
+        public void MemoryClea()
+        {
+            Transmit("Delete Memory", Start(0x45), new byte[] { Byte("comboBox_Memorry") }, ECMD);
+        }
+
+        /// <summary>
+        /// The computer's clock as BCD year (two digits), month, day, weekday (0 is Sunday), hour,
+        /// minute and second, at offsets 6 to 12 of the frame.
+        /// </summary>
+        public void Time()
+        {
+            DateTime now = DateTime.Now;
+            byte[] data = { Bcd(now.Year % 100), Bcd(now.Month), Bcd(now.Day), (byte)now.DayOfWeek, Bcd(now.Hour), Bcd(now.Minute), Bcd(now.Second) };
+            Transmit("Time Sync", Start(0x46), data, ECMD);
+        }
+
+        public void ScreenSize()
+        {
+            byte[] data = TwoBytes("numericUpDown_W").Concat(TwoBytes("numericUpDown_H")).Concat(new byte[] { Byte("comboBox_Color") }).ToArray();
+            Transmit("Screen Size", Start(0x47), data, ECMD);
+        }
+
+        public void BackImage()
+        {
+            Transmit("Select B.G", Start(0x48), new byte[] { Byte("comboBox_BackImageNum") }, ECMD);
+        }
+
+        public void Signal()
+        {
+            Transmit("Output Signal", Start(0x49), new byte[] { Byte("comboBox_Signal1"), Byte("comboBox_Signal2") }, ECMD);
+        }
+
+        public void Connention()
+        {
+            Transmit("Check Com", Start(0x4A));
+        }
+
+        public void NomalSet()
+        {
+            Transmit("Register Nomal", Start(0x4B), new byte[] { Byte("comboBox_NomalNumber") }, ECMD);
+        }
+
+        public void GetTime()
+        {
+            Transmit("Read Time", Start(0x4C));
+        }
     }
 }
