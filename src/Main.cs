@@ -247,7 +247,8 @@ namespace Simulator
                             Array.Resize(ref data, count);
                             return count > 0 ? data : null;
                         });
-                        TCPOpen = client == tcpClient;
+                        if (client == tcpClient)
+                            TCPOpen = true;
                     }
                     catch (Exception)
                     {
