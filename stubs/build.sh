@@ -1,5 +1,7 @@
 #!/usr/bin/env bash
-# Builds the serial cable stand-in (stubs/bin/modemlines.so) for LD_PRELOAD.
+# Stand-in for a serial cable to the LED board (not part of the program): builds
+# stubs/bin/modemlines.so from modemlines.c, to be loaded with LD_PRELOAD so that Mono's SerialPort
+# can open one end of a socat pty pair.
 set -euo pipefail
 cd "$(dirname "$0")"
 mkdir -p bin
