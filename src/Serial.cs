@@ -50,14 +50,14 @@ namespace Simulator
             try
             {
                 byte[] temp;
-                // Sized from one read of BytesToRead; the later reads of it may be larger if more
-                // bytes arrive, and the Read call is given that later count against this array.
+                // Sized from one read of BytesToRead; bytes that arrive after it wait for the next
+                // read, as Read is given this array's length.
                 temp = new byte[m_SerialPort.BytesToRead];
                 if (m_SerialPort.BytesToRead > -1)
                 {
                     // m_readCnt is what Read actually returned and may be less than the array
                     // length; temp is still raised whole, so trailing entries can stay zero.
-                    m_readCnt = m_SerialPort.Read(temp, 0, m_SerialPort.BytesToRead);
+                    m_readCnt = m_SerialPort.Read(temp, 0, temp.Length);
                     // Keeps the last byte received. If the read returns zero bytes the index is -1
                     // and the catch swallows the chunk.
                     m_recvByte = temp[m_readCnt - 1];

@@ -1,5 +1,8 @@
+using System;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace Simulator.Tests
@@ -91,6 +94,38 @@ namespace Simulator.Tests
                 Assert.True(WaitFor(() => Serial.m_SerialPort.BytesToRead == 2));
                 Serial.m_SerialPort_DataReceived(Serial.m_SerialPort, null);
                 Assert.Contains("RECV :06 09", main.textBox_Log.Text);
+            }
+        }
+
+        [Fact]
+        public void SerialBytesThatArriveWhileTheHandlerReadsAreStillHandedOn()
+        {
+            using (PtyPair pty = new PtyPair(Folder))
+            using (CancellationTokenSource stop = new CancellationTokenSource())
+            {
+                simulatordata.Comport = pty.Simulator;
+                simulatordata.BaudRate = "9600";
+                Serial.SPOpen();
+                int calls = 0, raised = 0;
+                RecvDataEventHandler count = (sender, e) => raised++;
+                Serial.RecvDataEvent += count;
+                Task board = Task.Run(() => { while (!stop.IsCancellationRequested) pty.Write(0x06); });
+
+                // Called as the port raises it, each time bytes wait, while more keep coming.
+                for (DateTime end = DateTime.Now.AddSeconds(2); !board.IsCompleted; )
+                {
+                    if (calls == 5000 || DateTime.Now > end)
+                        stop.Cancel();
+                    if (Serial.m_SerialPort.BytesToRead > 0)
+                    {
+                        calls++;
+                        Serial.m_SerialPort_DataReceived(Serial.m_SerialPort, null);
+                    }
+                }
+                Serial.RecvDataEvent -= count;
+                Serial.SPClose();
+
+                Assert.Equal(calls, raised);
             }
         }
 
