@@ -75,7 +75,7 @@ namespace Simulator
         }
         /// <summary>
         /// Writes start, colour, data and end frames in that order as separate writes; any null
-        /// array throws and the whole send is silently dropped.
+        /// array throws and the whole send is dropped and reported as an error.
         /// </summary>
         public static void SendData(byte[] SCMD ,byte[] Colordata ,byte[] data,byte[] ECMD,string name)
         {
@@ -92,7 +92,7 @@ namespace Simulator
                 else
                 {
                     // Opens on demand. If the open fails the port stays closed, Write throws, and
-                    // the catch hides it, so no [OK] text is reported.
+                    // the catch reports it, so no [OK] text is reported.
                     SPOpen();
                     m_SerialPort.Write(SCMD, 0, SCMD.Length);
                     m_SerialPort.Write(Colordata, 0, Colordata.Length);
@@ -106,7 +106,7 @@ namespace Simulator
             }
             catch (Exception ex)
             {
-
+                Text_Notyfi("Erro :" + name);
             }
         }
         public static void SendData(byte[] SCMD , byte[] data, byte[] ECMD,string name)
@@ -132,7 +132,7 @@ namespace Simulator
             }
             catch (Exception ex)
             {
-
+                Text_Notyfi("Erro :" + name);
             }
         }
         public static void SendData(byte[] SCMD, string name)
@@ -155,7 +155,7 @@ namespace Simulator
             }
             catch (Exception ex)
             {
-
+                Text_Notyfi("Erro :" + name);
             }
         }
         /// <summary>
