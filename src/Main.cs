@@ -346,7 +346,7 @@ namespace Simulator
                     udpClient.Send(frame, frame.Length);
                 else
                     tcpClient.GetStream().Write(frame, 0, frame.Length);
-                LogMessage(name + "[OK]:" + string.Concat(parts.Select(part => BitConverter.ToString(part).Replace("-", " "))));
+                LogMessage(name + "[OK]:" + string.Join(" ", parts.Select(part => BitConverter.ToString(part).Replace("-", " "))));
             }
             catch (Exception)
             {

@@ -99,9 +99,9 @@ namespace Simulator
                     m_SerialPort.Write(data, 0, data.Length);
                     m_SerialPort.Write(ECMD, 0, ECMD.Length);
                 }
-                // The status text shows the frames as hex bytes joined with no separator between
-                // them, e.g. start 02 and data 41 42 give "name[OK]:0241 42".
-                Text_Notyfi(name+"[OK]:" + BitConverter.ToString(SCMD).Replace("-", " ") + BitConverter.ToString(Colordata).Replace("-", " ") + BitConverter.ToString(data).Replace("-", " ") +BitConverter.ToString(ECMD).Replace("-", " "));
+                // The status text shows the frames as hex bytes, e.g. start 02 and data 41 42 give
+                // "name[OK]:02 41 42".
+                Text_Notyfi(name+"[OK]:" + BitConverter.ToString(SCMD).Replace("-", " ") + " " + BitConverter.ToString(Colordata).Replace("-", " ") + " " + BitConverter.ToString(data).Replace("-", " ") + " " + BitConverter.ToString(ECMD).Replace("-", " "));
 
             }
             catch (Exception ex)
@@ -127,7 +127,7 @@ namespace Simulator
                     m_SerialPort.Write(data, 0, data.Length);
                     m_SerialPort.Write(ECMD, 0, ECMD.Length);
                 }
-                Text_Notyfi(name + "[OK]:" + BitConverter.ToString(SCMD).Replace("-", " ")  + BitConverter.ToString(data).Replace("-", " ") + BitConverter.ToString(ECMD).Replace("-", " "));
+                Text_Notyfi(name + "[OK]:" + BitConverter.ToString(SCMD).Replace("-", " ") + " " + BitConverter.ToString(data).Replace("-", " ") + " " + BitConverter.ToString(ECMD).Replace("-", " "));
 
             }
             catch (Exception ex)
