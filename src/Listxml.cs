@@ -227,7 +227,7 @@ namespace Simulator
                         // case-sensitive and accept exactly twelve keys: "0", "1", "2" and "N1_S1"
                         // through "N3_S3". For any other key, such as "n1_s1", "3" or " 0", the
                         // children are still walked but no member is assigned.
-                        string aa = myNavigator.GetAttribute("Num", "");
+                        string num = myNavigator.GetAttribute("Num", "");
                         myNavigator.MoveToFirstChild();
                         do
                         {
@@ -240,54 +240,54 @@ namespace Simulator
                                 // underscore; the nine N-keys do. For a given Num at most one of
                                 // the twelve tests below is true.
                                 case "comboBox_Txt_Number":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         simulatordata.comboBox_Txt_Number0 = myNavigator.Value;
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         simulatordata.comboBox_Txt_Number1 = myNavigator.Value;
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         simulatordata.comboBox_Txt_Number2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         simulatordata.comboBox_Txt_Number_N1_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         simulatordata.comboBox_Txt_Number_N1_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         simulatordata.comboBox_Txt_Number_N1_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         simulatordata.comboBox_Txt_Number_N2_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         simulatordata.comboBox_Txt_Number_N2_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         simulatordata.comboBox_Txt_Number_N2_S3 = myNavigator.Value;
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         simulatordata.comboBox_Txt_Number_N3_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         simulatordata.comboBox_Txt_Number_N3_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         simulatordata.comboBox_Txt_Number_N3_S3 = myNavigator.Value;
                                     }
@@ -297,54 +297,54 @@ namespace Simulator
                                 // holding comboBox_Section_Number "5" sets
                                 // comboBox_Section_Number1 to "5".
                                 case "comboBox_Section_Number":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         simulatordata.comboBox_Section_Number0 = myNavigator.Value;
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         simulatordata.comboBox_Section_Number1 = myNavigator.Value;
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         simulatordata.comboBox_Section_Number2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         simulatordata.comboBox_Section_Number_N1_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         simulatordata.comboBox_Section_Number_N1_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         simulatordata.comboBox_Section_Number_N1_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         simulatordata.comboBox_Section_Number_N2_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         simulatordata.comboBox_Section_Number_N2_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         simulatordata.comboBox_Section_Number_N2_S3 = myNavigator.Value;
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         simulatordata.comboBox_Section_Number_N3_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         simulatordata.comboBox_Section_Number_N3_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         simulatordata.comboBox_Section_Number_N3_S3 = myNavigator.Value;
                                     }
@@ -353,54 +353,54 @@ namespace Simulator
                                 // member for its key is left untouched by this call. It keeps
                                 // whatever it held before, not a default.
                                 case "comboBox_Display_Repeat":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         simulatordata.comboBox_Display_Repeat0 = myNavigator.Value;
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         simulatordata.comboBox_Display_Repeat1 = myNavigator.Value;
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         simulatordata.comboBox_Display_Repeat2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         simulatordata.comboBox_Display_Repeat_N1_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         simulatordata.comboBox_Display_Repeat_N1_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         simulatordata.comboBox_Display_Repeat_N1_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         simulatordata.comboBox_Display_Repeat_N2_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         simulatordata.comboBox_Display_Repeat_N2_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         simulatordata.comboBox_Display_Repeat_N2_S3 = myNavigator.Value;
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         simulatordata.comboBox_Display_Repeat_N3_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         simulatordata.comboBox_Display_Repeat_N3_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         simulatordata.comboBox_Display_Repeat_N3_S3 = myNavigator.Value;
                                     }
@@ -409,53 +409,53 @@ namespace Simulator
                                 // both are visited in document order, and the second one's text is
                                 // what stays in the member.
                                 case "comboBox_Display_Method":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         simulatordata.comboBox_Display_Method0 = myNavigator.Value;
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         simulatordata.comboBox_Display_Method1 = myNavigator.Value;
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         simulatordata.comboBox_Display_Method2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         simulatordata.comboBox_Display_Method_N1_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         simulatordata.comboBox_Display_Method_N1_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         simulatordata.comboBox_Display_Method_N1_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         simulatordata.comboBox_Display_Method_N2_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         simulatordata.comboBox_Display_Method_N2_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         simulatordata.comboBox_Display_Method_N2_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         simulatordata.comboBox_Display_Method_N3_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         simulatordata.comboBox_Display_Method_N3_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         simulatordata.comboBox_Display_Method_N3_S3 = myNavigator.Value;
                                     }
@@ -465,54 +465,54 @@ namespace Simulator
                                 // "N2_S3" fills comboBox_Txt_Code_N2_S3. The digit order in the
                                 // key matters.
                                 case "comboBox_Txt_Code":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         simulatordata.comboBox_Txt_Code0 = myNavigator.Value;
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         simulatordata.comboBox_Txt_Code1 = myNavigator.Value;
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         simulatordata.comboBox_Txt_Code2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         simulatordata.comboBox_Txt_Code_N1_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         simulatordata.comboBox_Txt_Code_N1_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         simulatordata.comboBox_Txt_Code_N1_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         simulatordata.comboBox_Txt_Code_N2_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         simulatordata.comboBox_Txt_Code_N2_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         simulatordata.comboBox_Txt_Code_N2_S3 = myNavigator.Value;
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         simulatordata.comboBox_Txt_Code_N3_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         simulatordata.comboBox_Txt_Code_N3_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         simulatordata.comboBox_Txt_Code_N3_S3 = myNavigator.Value;
                                     }
@@ -520,54 +520,54 @@ namespace Simulator
                                 // The size is copied as text; "16" stays the string "16". It is
                                 // not parsed or bounded here.
                                 case "comboBox_Font_Size":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         simulatordata.comboBox_Font_Size0 = myNavigator.Value;
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         simulatordata.comboBox_Font_Size1 = myNavigator.Value;
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         simulatordata.comboBox_Font_Size2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         simulatordata.comboBox_Font_Size_N1_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         simulatordata.comboBox_Font_Size_N1_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         simulatordata.comboBox_Font_Size_N1_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         simulatordata.comboBox_Font_Size_N2_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         simulatordata.comboBox_Font_Size_N2_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         simulatordata.comboBox_Font_Size_N2_S3 = myNavigator.Value;
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         simulatordata.comboBox_Font_Size_N3_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         simulatordata.comboBox_Font_Size_N3_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         simulatordata.comboBox_Font_Size_N3_S3 = myNavigator.Value;
                                     }
@@ -577,54 +577,54 @@ namespace Simulator
                                 // "N1_S1". The S in the element name and the S in the N-keys are
                                 // separate parts of the member name.
                                 case "comboBox_Effect_S":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         simulatordata.comboBox_Effect_S0 = myNavigator.Value;
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         simulatordata.comboBox_Effect_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         simulatordata.comboBox_Effect_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         simulatordata.comboBox_Effect_S_N1_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         simulatordata.comboBox_Effect_S_N1_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         simulatordata.comboBox_Effect_S_N1_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         simulatordata.comboBox_Effect_S_N2_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         simulatordata.comboBox_Effect_S_N2_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         simulatordata.comboBox_Effect_S_N2_S3 = myNavigator.Value;
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         simulatordata.comboBox_Effect_S_N3_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         simulatordata.comboBox_Effect_S_N3_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         simulatordata.comboBox_Effect_S_N3_S3 = myNavigator.Value;
                                     }
@@ -633,54 +633,54 @@ namespace Simulator
                                 // belongs to Num "2", and comboBox_Direction_S_N2_S2 belongs to
                                 // Num "N2_S2".
                                 case "comboBox_Direction_S":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         simulatordata.comboBox_Direction_S0 = myNavigator.Value;
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         simulatordata.comboBox_Direction_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         simulatordata.comboBox_Direction_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         simulatordata.comboBox_Direction_S_N1_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         simulatordata.comboBox_Direction_S_N1_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         simulatordata.comboBox_Direction_S_N1_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         simulatordata.comboBox_Direction_S_N2_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         simulatordata.comboBox_Direction_S_N2_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         simulatordata.comboBox_Direction_S_N2_S3 = myNavigator.Value;
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         simulatordata.comboBox_Direction_S_N3_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         simulatordata.comboBox_Direction_S_N3_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         simulatordata.comboBox_Direction_S_N3_S3 = myNavigator.Value;
                                     }
@@ -689,54 +689,54 @@ namespace Simulator
                                 // comboBox_Effect_E0, and Num "N3_S3" fills
                                 // comboBox_Effect_E_N3_S3.
                                 case "comboBox_Effect_E":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         simulatordata.comboBox_Effect_E0 = myNavigator.Value;
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         simulatordata.comboBox_Effect_E1 = myNavigator.Value;
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         simulatordata.comboBox_Effect_E2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         simulatordata.comboBox_Effect_E_N1_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         simulatordata.comboBox_Effect_E_N1_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         simulatordata.comboBox_Effect_E_N1_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         simulatordata.comboBox_Effect_E_N2_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         simulatordata.comboBox_Effect_E_N2_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         simulatordata.comboBox_Effect_E_N2_S3 = myNavigator.Value;
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         simulatordata.comboBox_Effect_E_N3_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         simulatordata.comboBox_Effect_E_N3_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         simulatordata.comboBox_Effect_E_N3_S3 = myNavigator.Value;
                                     }
@@ -745,54 +745,54 @@ namespace Simulator
                                 // elements with separate members. A Section holding only one of
                                 // them leaves the other member for its key unchanged.
                                 case "comboBox_Direction_E":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         simulatordata.comboBox_Direction_E0 = myNavigator.Value;
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         simulatordata.comboBox_Direction_E1 = myNavigator.Value;
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         simulatordata.comboBox_Direction_E2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         simulatordata.comboBox_Direction_E_N1_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         simulatordata.comboBox_Direction_E_N1_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         simulatordata.comboBox_Direction_E_N1_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         simulatordata.comboBox_Direction_E_N2_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         simulatordata.comboBox_Direction_E_N2_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         simulatordata.comboBox_Direction_E_N2_S3 = myNavigator.Value;
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         simulatordata.comboBox_Direction_E_N3_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         simulatordata.comboBox_Direction_E_N3_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         simulatordata.comboBox_Direction_E_N3_S3 = myNavigator.Value;
                                     }
@@ -801,54 +801,54 @@ namespace Simulator
                                 // comboBox_SubEffect_N2_S1, and Num "N2_S2" fills
                                 // comboBox_SubEffect_N2_S2.
                                 case "comboBox_SubEffect":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         simulatordata.comboBox_SubEffect0 = myNavigator.Value;
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         simulatordata.comboBox_SubEffect1 = myNavigator.Value;
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         simulatordata.comboBox_SubEffect2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         simulatordata.comboBox_SubEffect_N1_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         simulatordata.comboBox_SubEffect_N1_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         simulatordata.comboBox_SubEffect_N1_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         simulatordata.comboBox_SubEffect_N2_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         simulatordata.comboBox_SubEffect_N2_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         simulatordata.comboBox_SubEffect_N2_S3 = myNavigator.Value;
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         simulatordata.comboBox_SubEffect_N3_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         simulatordata.comboBox_SubEffect_N3_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         simulatordata.comboBox_SubEffect_N3_S3 = myNavigator.Value;
                                     }
@@ -856,54 +856,54 @@ namespace Simulator
                                 // The speed is copied as text. An empty element puts an empty
                                 // string in the member, not a zero.
                                 case "comboBox_Effect_Speed":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         simulatordata.comboBox_Effect_Speed0 = myNavigator.Value;
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         simulatordata.comboBox_Effect_Speed1 = myNavigator.Value;
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         simulatordata.comboBox_Effect_Speed2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         simulatordata.comboBox_Effect_Speed_N1_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         simulatordata.comboBox_Effect_Speed_N1_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         simulatordata.comboBox_Effect_Speed_N1_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         simulatordata.comboBox_Effect_Speed_N2_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         simulatordata.comboBox_Effect_Speed_N2_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         simulatordata.comboBox_Effect_Speed_N2_S3 = myNavigator.Value;
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         simulatordata.comboBox_Effect_Speed_N3_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         simulatordata.comboBox_Effect_Speed_N3_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         simulatordata.comboBox_Effect_Speed_N3_S3 = myNavigator.Value;
                                     }
@@ -913,54 +913,54 @@ namespace Simulator
                                 // sets comboBox_Keep_Time1 to "3". No unit or range is applied
                                 // here.
                                 case "comboBox_Keep_Time":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         simulatordata.comboBox_Keep_Time0 = myNavigator.Value;
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         simulatordata.comboBox_Keep_Time1 = myNavigator.Value;
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         simulatordata.comboBox_Keep_Time2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         simulatordata.comboBox_Keep_Time_N1_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         simulatordata.comboBox_Keep_Time_N1_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         simulatordata.comboBox_Keep_Time_N1_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         simulatordata.comboBox_Keep_Time_N2_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         simulatordata.comboBox_Keep_Time_N2_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         simulatordata.comboBox_Keep_Time_N2_S3 = myNavigator.Value;
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         simulatordata.comboBox_Keep_Time_N3_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         simulatordata.comboBox_Keep_Time_N3_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         simulatordata.comboBox_Keep_Time_N3_S3 = myNavigator.Value;
                                     }
@@ -970,54 +970,54 @@ namespace Simulator
                                 // Coordinates stay text, and no check against numericUpDown_W or
                                 // numericUpDown_H is made.
                                 case "comboBox_XPoint_S":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         simulatordata.comboBox_XPoint_S0 = myNavigator.Value;
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         simulatordata.comboBox_XPoint_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         simulatordata.comboBox_XPoint_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         simulatordata.comboBox_XPoint_S_N1_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         simulatordata.comboBox_XPoint_S_N1_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         simulatordata.comboBox_XPoint_S_N1_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         simulatordata.comboBox_XPoint_S_N2_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         simulatordata.comboBox_XPoint_S_N2_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         simulatordata.comboBox_XPoint_S_N2_S3 = myNavigator.Value;
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         simulatordata.comboBox_XPoint_S_N3_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         simulatordata.comboBox_XPoint_S_N3_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         simulatordata.comboBox_XPoint_S_N3_S3 = myNavigator.Value;
                                     }
@@ -1026,54 +1026,54 @@ namespace Simulator
                                 // A Section may supply one without the other, and the missing one
                                 // keeps its earlier value.
                                 case "comboBox_YPoint_S":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         simulatordata.comboBox_YPoint_S0 = myNavigator.Value;
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         simulatordata.comboBox_YPoint_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         simulatordata.comboBox_YPoint_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         simulatordata.comboBox_YPoint_S_N1_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         simulatordata.comboBox_YPoint_S_N1_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         simulatordata.comboBox_YPoint_S_N1_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         simulatordata.comboBox_YPoint_S_N2_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         simulatordata.comboBox_YPoint_S_N2_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         simulatordata.comboBox_YPoint_S_N2_S3 = myNavigator.Value;
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         simulatordata.comboBox_YPoint_S_N3_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         simulatordata.comboBox_YPoint_S_N3_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         simulatordata.comboBox_YPoint_S_N3_S3 = myNavigator.Value;
                                     }
@@ -1081,54 +1081,54 @@ namespace Simulator
                                 // For example, Num "2" fills comboBox_XPoint_E2, and Num "N3_S1"
                                 // fills comboBox_XPoint_E_N3_S1.
                                 case "comboBox_XPoint_E":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         simulatordata.comboBox_XPoint_E0 = myNavigator.Value;
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         simulatordata.comboBox_XPoint_E1 = myNavigator.Value;
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         simulatordata.comboBox_XPoint_E2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         simulatordata.comboBox_XPoint_E_N1_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         simulatordata.comboBox_XPoint_E_N1_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         simulatordata.comboBox_XPoint_E_N1_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         simulatordata.comboBox_XPoint_E_N2_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         simulatordata.comboBox_XPoint_E_N2_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         simulatordata.comboBox_XPoint_E_N2_S3 = myNavigator.Value;
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         simulatordata.comboBox_XPoint_E_N3_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         simulatordata.comboBox_XPoint_E_N3_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         simulatordata.comboBox_XPoint_E_N3_S3 = myNavigator.Value;
                                     }
@@ -1137,54 +1137,54 @@ namespace Simulator
                                 // bounds check. A negative or oversized figure passes through
                                 // unchanged.
                                 case "comboBox_YPoint_E":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         simulatordata.comboBox_YPoint_E0 = myNavigator.Value;
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         simulatordata.comboBox_YPoint_E1 = myNavigator.Value;
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         simulatordata.comboBox_YPoint_E2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         simulatordata.comboBox_YPoint_E_N1_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         simulatordata.comboBox_YPoint_E_N1_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         simulatordata.comboBox_YPoint_E_N1_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         simulatordata.comboBox_YPoint_E_N2_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         simulatordata.comboBox_YPoint_E_N2_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         simulatordata.comboBox_YPoint_E_N2_S3 = myNavigator.Value;
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         simulatordata.comboBox_YPoint_E_N3_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         simulatordata.comboBox_YPoint_E_N3_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         simulatordata.comboBox_YPoint_E_N3_S3 = myNavigator.Value;
                                     }
@@ -1194,54 +1194,54 @@ namespace Simulator
                                 // Section and fills one of twelve members, such as
                                 // comboBox_BackImage_Number_N1_S2 for Num "N1_S2".
                                 case "comboBox_BackImage_Number":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         simulatordata.comboBox_BackImage_Number0 = myNavigator.Value;
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         simulatordata.comboBox_BackImage_Number1 = myNavigator.Value;
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         simulatordata.comboBox_BackImage_Number2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         simulatordata.comboBox_BackImage_Number_N1_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         simulatordata.comboBox_BackImage_Number_N1_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         simulatordata.comboBox_BackImage_Number_N1_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         simulatordata.comboBox_BackImage_Number_N2_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         simulatordata.comboBox_BackImage_Number_N2_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         simulatordata.comboBox_BackImage_Number_N2_S3 = myNavigator.Value;
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         simulatordata.comboBox_BackImage_Number_N3_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         simulatordata.comboBox_BackImage_Number_N3_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         simulatordata.comboBox_BackImage_Number_N3_S3 = myNavigator.Value;
                                     }
@@ -1252,54 +1252,54 @@ namespace Simulator
                                 // nine textBox_Color_N members. Its text format is not checked
                                 // here.
                                 case "textBox_Color":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         simulatordata.textBox_Color0 = myNavigator.Value;
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         simulatordata.textBox_Color1 = myNavigator.Value;
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         simulatordata.textBox_Color2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         simulatordata.textBox_Color_N1_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         simulatordata.textBox_Color_N1_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         simulatordata.textBox_Color_N1_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         simulatordata.textBox_Color_N2_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         simulatordata.textBox_Color_N2_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         simulatordata.textBox_Color_N2_S3 = myNavigator.Value;
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         simulatordata.textBox_Color_N3_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         simulatordata.textBox_Color_N3_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         simulatordata.textBox_Color_N3_S3 = myNavigator.Value;
                                     }
@@ -1307,54 +1307,54 @@ namespace Simulator
                                 // textBox_BackColor is separate from textBox_Color. Each Section
                                 // may carry both, and each fills its own member for the same Num.
                                 case "textBox_BackColor":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         simulatordata.textBox_BackColor0 = myNavigator.Value;
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         simulatordata.textBox_BackColor1 = myNavigator.Value;
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         simulatordata.textBox_BackColor2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         simulatordata.textBox_BackColor_N1_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         simulatordata.textBox_BackColor_N1_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         simulatordata.textBox_BackColor_N1_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         simulatordata.textBox_BackColor_N2_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         simulatordata.textBox_BackColor_N2_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         simulatordata.textBox_BackColor_N2_S3 = myNavigator.Value;
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         simulatordata.textBox_BackColor_N3_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         simulatordata.textBox_BackColor_N3_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         simulatordata.textBox_BackColor_N3_S3 = myNavigator.Value;
                                     }
@@ -1366,54 +1366,54 @@ namespace Simulator
                                 // element holding only spaces or line breaks is read as an empty
                                 // string.
                                 case "textBox_Txt":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         simulatordata.textBox_Txt0 = myNavigator.Value;
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         simulatordata.textBox_Txt1 = myNavigator.Value;
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         simulatordata.textBox_Txt2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         simulatordata.textBox_Txt_N1_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         simulatordata.textBox_Txt_N1_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         simulatordata.textBox_Txt_N1_S3 = myNavigator.Value;
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         simulatordata.textBox_Txt_N2_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         simulatordata.textBox_Txt_N2_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         simulatordata.textBox_Txt_N2_S3 = myNavigator.Value;
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         simulatordata.textBox_Txt_N3_S1 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         simulatordata.textBox_Txt_N3_S2 = myNavigator.Value;
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         simulatordata.textBox_Txt_N3_S3 = myNavigator.Value;
                                     }
@@ -1574,7 +1574,7 @@ namespace Simulator
                         // Num is read before descending, for the same reason as in DisplayNode.
                         // With a missing or unrecognised Num the Section is walked, but none of
                         // its elements is written, so the file keeps whatever that Section held.
-                        string aa = myNavigator.GetAttribute("Num", "");
+                        string num = myNavigator.GetAttribute("Num", "");
                         myNavigator.MoveToFirstChild();
                         // Only elements already in the document are written. Take
                         // comboBox_Keep_Time_N2_S1 when its Section has no <comboBox_Keep_Time>:
@@ -1588,54 +1588,54 @@ namespace Simulator
                                 // Num "0", and comboBox_Txt_Number_N1_S1 for Num "N1_S1". Only the
                                 // element belonging to the current Section changes.
                                 case "comboBox_Txt_Number":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Number0);
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Number1);
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Number2);
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Number_N1_S1);
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Number_N1_S2);
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Number_N1_S3);
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Number_N2_S1);
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Number_N2_S2);
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Number_N2_S3);
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Number_N3_S1);
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Number_N3_S2);
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Number_N3_S3);
                                     }                                    
@@ -1643,213 +1643,213 @@ namespace Simulator
                                 // The element takes the text of the member chosen by Num, whatever
                                 // it held before. The written text is not compared with Num.
                                 case "comboBox_Section_Number":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Section_Number0);
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Section_Number1);
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Section_Number2);
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Section_Number_N1_S1);
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Section_Number_N1_S2);
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Section_Number_N1_S3);
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Section_Number_N2_S1);
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Section_Number_N2_S2);
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Section_Number_N2_S3);
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Section_Number_N3_S1);
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Section_Number_N3_S2);
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Section_Number_N3_S3);
                                     }  
                                     break;
                                 case "comboBox_Display_Repeat":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Repeat0);
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Repeat1);
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Repeat2);
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Repeat_N1_S1);
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Repeat_N1_S2);
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Repeat_N1_S3);
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Repeat_N2_S1);
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Repeat_N2_S2);
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Repeat_N2_S3);
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Repeat_N3_S1);
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Repeat_N3_S2);
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Repeat_N3_S3);
                                     }
                                     break;
                                 case "comboBox_Display_Method":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Method0);
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Method1);
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Method2);
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Method_N1_S1);
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Method_N1_S2);
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Method_N1_S3);
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Method_N2_S1);
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Method_N2_S2);
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Method_N2_S3);
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Method_N3_S1);
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Method_N3_S2);
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Display_Method_N3_S3);
                                     }
                                     break;
                                 case "comboBox_Txt_Code":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Code0);
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Code1);
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Code2);
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Code_N1_S1);
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Code_N1_S2);
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Code_N1_S3);
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Code_N2_S1);
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Code_N2_S2);
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Code_N2_S3);
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Code_N3_S1);
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Code_N3_S2);
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Txt_Code_N3_S3);
                                     } 
@@ -1857,54 +1857,54 @@ namespace Simulator
                                 // An empty member writes an empty element. Reading it back gives
                                 // an empty string, not the earlier size.
                                 case "comboBox_Font_Size":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Font_Size0);
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Font_Size1);
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Font_Size2);
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Font_Size_N1_S1);
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Font_Size_N1_S2);
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Font_Size_N1_S3);
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Font_Size_N2_S1);
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Font_Size_N2_S2);
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Font_Size_N2_S3);
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Font_Size_N3_S1);
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Font_Size_N3_S2);
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Font_Size_N3_S3);
                                     }  
@@ -1914,372 +1914,372 @@ namespace Simulator
                                 // comboBox_Effect_S_N1_S1 to comboBox_Effect_S_N3_S3 for the
                                 // others.
                                 case "comboBox_Effect_S":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_S0);
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_S1);
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_S2);
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_S_N1_S1);
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_S_N1_S2);
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_S_N1_S3);
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_S_N2_S1);
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_S_N2_S2);
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_S_N2_S3);
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_S_N3_S1);
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_S_N3_S2);
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_S_N3_S3);
                                     }
                                     break;
                                 case "comboBox_Direction_S":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_S0);
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_S1);
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_S2);
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_S_N1_S1);
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_S_N1_S2);
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_S_N1_S3);
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_S_N2_S1);
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_S_N2_S2);
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_S_N2_S3);
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_S_N3_S1);
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_S_N3_S2);
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_S_N3_S3);
                                     }
                                     break;
                                 case "comboBox_Effect_E":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_E0);
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_E1);
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_E2);
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_E_N1_S1);
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_E_N1_S2);
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_E_N1_S3);
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_E_N2_S1);
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_E_N2_S2);
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_E_N2_S3);
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_E_N3_S1);
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_E_N3_S2);
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_E_N3_S3);
                                     }
                                     break;
                                 case "comboBox_Direction_E":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_E0);
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_E1);
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_E2);
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_E_N1_S1);
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_E_N1_S2);
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_E_N1_S3);
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_E_N2_S1);
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_E_N2_S2);
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_E_N2_S3);
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_E_N3_S1);
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_E_N3_S2);
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Direction_E_N3_S3);
                                     }
                                     break;
                                 case "comboBox_SubEffect":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_SubEffect0);
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_SubEffect1);
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_SubEffect2);
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_SubEffect_N1_S1);
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_SubEffect_N1_S2);
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_SubEffect_N1_S3);
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_SubEffect_N2_S1);
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_SubEffect_N2_S2);
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_SubEffect_N2_S3);
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_SubEffect_N3_S1);
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_SubEffect_N3_S2);
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_SubEffect_N3_S3);
                                     }
                                     break;
                                 case "comboBox_Effect_Speed":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_Speed0);
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_Speed1);
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_Speed2);
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_Speed_N1_S1);
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_Speed_N1_S2);
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_Speed_N1_S3);
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_Speed_N2_S1);
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_Speed_N2_S2);
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_Speed_N2_S3);
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_Speed_N3_S1);
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_Speed_N3_S2);
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Effect_Speed_N3_S3);
                                     }
                                     break;
                                 case "comboBox_Keep_Time":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Keep_Time0);
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Keep_Time1);
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Keep_Time2);
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Keep_Time_N1_S1);
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Keep_Time_N1_S2);
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Keep_Time_N1_S3);
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Keep_Time_N2_S1);
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Keep_Time_N2_S2);
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Keep_Time_N2_S3);
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Keep_Time_N3_S1);
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Keep_Time_N3_S2);
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_Keep_Time_N3_S3);
                                     }
@@ -2287,213 +2287,213 @@ namespace Simulator
                                 // Coordinates are written as the text the members hold. This
                                 // method neither formats nor bounds them.
                                 case "comboBox_XPoint_S":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_S0);
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_S1);
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_S2);
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_S_N1_S1);
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_S_N1_S2);
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_S_N1_S3);
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_S_N2_S1);
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_S_N2_S2);
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_S_N2_S3);
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_S_N3_S1);
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_S_N3_S2);
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_S_N3_S3);
                                     }
                                     break;
                                 case "comboBox_YPoint_S":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_S0);
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_S1);
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_S2);
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_S_N1_S1);
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_S_N1_S2);
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_S_N1_S3);
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_S_N2_S1);
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_S_N2_S2);
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_S_N2_S3);
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_S_N3_S1);
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_S_N3_S2);
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_S_N3_S3);
                                     }
                                     break;
                                 case "comboBox_XPoint_E":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_E0);
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_E1);
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_E2);
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_E_N1_S1);
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_E_N1_S2);
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_E_N1_S3);
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_E_N2_S1);
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_E_N2_S2);
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_E_N2_S3);
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_E_N3_S1);
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_E_N3_S2);
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_XPoint_E_N3_S3);
                                     }
                                     break;
                                 case "comboBox_YPoint_E":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_E0);
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_E1);
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_E2);
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_E_N1_S1);
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_E_N1_S2);
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_E_N1_S3);
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_E_N2_S1);
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_E_N2_S2);
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_E_N2_S3);
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_E_N3_S1);
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_E_N3_S2);
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_YPoint_E_N3_S3);
                                     }
@@ -2502,54 +2502,54 @@ namespace Simulator
                                 // comboBox_BackImageNum is written in the Option case above
                                 // instead.
                                 case "comboBox_BackImage_Number":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_BackImage_Number0);
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_BackImage_Number1);
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_BackImage_Number2);
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_BackImage_Number_N1_S1);
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_BackImage_Number_N1_S2);
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_BackImage_Number_N1_S3);
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_BackImage_Number_N2_S1);
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_BackImage_Number_N2_S2);
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_BackImage_Number_N2_S3);
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_BackImage_Number_N3_S1);
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_BackImage_Number_N3_S2);
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.comboBox_BackImage_Number_N3_S3);
                                     }
@@ -2557,108 +2557,108 @@ namespace Simulator
                                 // The colour text goes back exactly as held. Whatever format the
                                 // member contains is what the file will contain.
                                 case "textBox_Color":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Color0);
 
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Color1);
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Color2);
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Color_N1_S1);
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Color_N1_S2);
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Color_N1_S3);
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Color_N2_S1);
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Color_N2_S2);
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Color_N2_S3);
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Color_N3_S1);
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Color_N3_S2);
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Color_N3_S3);
                                     }
                                     break;
                                 case "textBox_BackColor":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_BackColor0);
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_BackColor1);
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_BackColor2);
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_BackColor_N1_S1);
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_BackColor_N1_S2);
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_BackColor_N1_S3);
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_BackColor_N2_S1);
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_BackColor_N2_S2);
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_BackColor_N2_S3);
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_BackColor_N3_S1);
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_BackColor_N3_S2);
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_BackColor_N3_S3);
                                     }
@@ -2668,54 +2668,54 @@ namespace Simulator
                                 // from the line-ending and whitespace-only cases noted in
                                 // DisplayNode.
                                 case "textBox_Txt":
-                                    if (aa == "0")
+                                    if (num == "0")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Txt0);
                                     }
-                                    if (aa == "1")
+                                    if (num == "1")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Txt1);
                                     }
-                                    if (aa == "2")
+                                    if (num == "2")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Txt2);
                                     }
-                                    if (aa == "N1_S1")
+                                    if (num == "N1_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Txt_N1_S1);
                                     }
-                                    if (aa == "N1_S2")
+                                    if (num == "N1_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Txt_N1_S2);
                                     }
-                                    if (aa == "N1_S3")
+                                    if (num == "N1_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Txt_N1_S3);
                                     }
 
-                                    if (aa == "N2_S1")
+                                    if (num == "N2_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Txt_N2_S1);
                                     }
-                                    if (aa == "N2_S2")
+                                    if (num == "N2_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Txt_N2_S2);
                                     }
-                                    if (aa == "N2_S3")
+                                    if (num == "N2_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Txt_N2_S3);
                                     }
 
 
-                                    if (aa == "N3_S1")
+                                    if (num == "N3_S1")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Txt_N3_S1);
                                     }
-                                    if (aa == "N3_S2")
+                                    if (num == "N3_S2")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Txt_N3_S2);
                                     }
-                                    if (aa == "N3_S3")
+                                    if (num == "N3_S3")
                                     {
                                         myNavigator.SetValue(simulatordata.textBox_Txt_N3_S3);
                                     }
