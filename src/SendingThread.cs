@@ -30,7 +30,7 @@ namespace Simulator
         {
             // Keeps the TCP wait loop running. It is set false after a send or when the pass limit
             // is reached.
-            bool s = true;  
+            bool waiting = true;  
             // Serial is checked first and returns, so it wins when both serial and UDP are "on".
             // TCP is used only when neither flag is exactly "on".
             if (simulatordata.serial_on_off == "on")
@@ -316,7 +316,7 @@ namespace Simulator
             // This loop busy-waits for the TCP link with no pause between passes, so the wait time
             // depends on CPU speed, not on a clock. The command goes out only on a pass where
             // TCPOpen is true.
-            while (s)
+            while (waiting)
             {
                 if (_Main.TCPOpen)
                 {
@@ -444,13 +444,13 @@ namespace Simulator
 
                     }
                     // Ends the loop after one send, so the switch runs at most once per call.
-                    s = false;
+                    waiting = false;
                 }
                 count++;
                 // After 100,000,000 passes it gives up, logs the failure and sends nothing.
                 if (count == 100000000)
                 {
-                    s = false;
+                    waiting = false;
                     _Main.LogMessage("IP Addr:" + simulatordata.textBox_IP + ",PORT" + simulatordata.textBox_Port + "OPEN[FAIL]");
                 }
             }
