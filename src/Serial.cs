@@ -68,7 +68,7 @@ namespace Simulator
                 // and the catch drops the data.
                 RecvDataEvent(sender, new szByteDataType_static(temp));
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -104,7 +104,7 @@ namespace Simulator
                 Text_Notyfi(name+"[OK]:" + BitConverter.ToString(SCMD).Replace("-", " ") + " " + BitConverter.ToString(Colordata).Replace("-", " ") + " " + BitConverter.ToString(data).Replace("-", " ") + " " + BitConverter.ToString(ECMD).Replace("-", " "));
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 Text_Notyfi("Erro :" + name);
             }
@@ -130,7 +130,7 @@ namespace Simulator
                 Text_Notyfi(name + "[OK]:" + BitConverter.ToString(SCMD).Replace("-", " ") + " " + BitConverter.ToString(data).Replace("-", " ") + " " + BitConverter.ToString(ECMD).Replace("-", " "));
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 Text_Notyfi("Erro :" + name);
             }
@@ -153,7 +153,7 @@ namespace Simulator
                 Text_Notyfi(name + "[OK]:" + BitConverter.ToString(SCMD).Replace("-", " "));
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 Text_Notyfi("Erro :" + name);
             }
@@ -193,7 +193,7 @@ namespace Simulator
                 Text_Notyfi("OPEN :" + simulatordata.Comport + "," + simulatordata.BaudRate);
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 Text_Notyfi("Erro :" + simulatordata.Comport + "," + simulatordata.BaudRate);
                 return false;
