@@ -43,15 +43,13 @@ namespace Simulator
             // that case the defaults below are loaded as if no file existed.
             if (System.IO.File.Exists(FilePath))
             {
-                mydoc = new XmlDocument();
                 // A file that exists but is not well-formed XML makes Load throw XmlException, and
                 // the constructor fails. The built-in defaults are used only when File.Exists says
                 // no.
-                mydoc.Load(m_strProgramPath + "\\Data\\Dat\\simulator.xml");
+                mydoc.Load(FilePath);
             }
             else
             {
-                mydoc = new XmlDocument();
                 // The defaults stay in memory. This class writes nothing to disk until UpDate
                 // saves.
                 mydoc.LoadXml(Simulator.Properties.Resources.simulator);
