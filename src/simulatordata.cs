@@ -146,11 +146,11 @@ namespace Simulator
         }
 
         /// <summary>
-        /// Each section set below has the same 23 fields in the same order. Those fields are text
+        /// Each section set below has the same 21 fields in the same order. Those fields are text
         /// number, section number, repeat, method, code, font size, start effect and direction, end
         /// effect and direction, sub-effect, speed, keep time, start X/Y, end X/Y, background image
         /// number, colour, back colour and text. Code that copies one set to another must move all
-        /// 23 fields, or the target keeps stale values from before. This first set is the one with
+        /// 21 fields, or the target keeps stale values from before. This first set is the one with
         /// suffix 1.
         /// </summary>
         public static string comboBox_Txt_Number1
@@ -563,8 +563,8 @@ namespace Simulator
 
         /// <summary>
         /// From here, nine sets follow, named by an N part and an S part, N1 to N3 crossed with S1
-        /// to S3. Each set has the same 23 fields as the plain-numbered sets. That gives 9 × 23 =
-        /// 207 properties. Code that loops over them must build both suffix parts, for example
+        /// to S3. Each set has the same 21 fields as the plain-numbered sets. That gives 9 × 21 =
+        /// 189 properties. Code that loops over them must build both suffix parts, for example
         /// "_N2_S3", since no array or index links them.
         /// </summary>
         public static string comboBox_Txt_Number_N1_S1
@@ -957,7 +957,7 @@ namespace Simulator
         }
 
         /// <summary>
-        /// This is the N2_S1 set, which starts the N2 group. It has the same 23 fields.
+        /// This is the N2_S1 set, which starts the N2 group. It has the same 21 fields.
         /// </summary>
         public static string comboBox_Txt_Number_N2_S1
         {
